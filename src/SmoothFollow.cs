@@ -1,0 +1,57 @@
+using UnityEngine;
+ 
+// Place the script in the Camera-Control group in the component menu
+[AddComponentMenu("Camera-Control/Smooth Follow")]
+ 
+public class SmoothFollow : MonoBehaviour
+{
+    public Transform target;
+    public float distance = 10.0f;
+    public float height = 5.0f;
+    /// <summary>
+    /// At 2 and 60 fps each frame closes 2/60 of the height gap, about 3%; Lerp clamps, so frames
+    /// over half a second snap fully.
+    /// </summary>
+    public float heightDamping = 2.0f;
+    public float rotationDamping = 3.0f;
+ 
+    /// <summary>
+    /// Runs after every Update, so the target has already moved this frame.
+    /// </summary>
+    public void LateUpdate ()
+    {
+        // Early out if we don't have a target
+        if (!target)
+            return;
+ 
+        // Calculate the current rotation angles
+        float wantedRotationAngle = target.eulerAngles.y;
+        float wantedHeight = target.position.y + height;
+       
+        float currentRotationAngle = transform.eulerAngles.y;
+        float currentHeight = transform.position.y;
+       
+        // Damp the rotation around the y-axis
+        currentRotationAngle = Mathf.LerpAngle (currentRotationAngle, wantedRotationAngle, rotationDamping * Time.deltaTime);
+       
+        // Damp the height
+        currentHeight = Mathf.Lerp (currentHeight, wantedHeight, heightDamping * Time.deltaTime);
+ 
+        // Convert the angle into a rotation
+        Quaternion currentRotation = Quaternion.Euler (0, currentRotationAngle, 0);
+       
+        // Set the position of the camera on the x-z plane to:
+        // distance meters behind the target
+        transform.position = target.position;
+        transform.position -= currentRotation * Vector3.forward * distance;
+ 
+        // Set the height of the camera
+        Vector3 position = transform.position;
+        // The yaw-only offset keeps the target's y, so the damped height replaces it.
+        position.y = currentHeight;
+        transform.position = position;
+               
+        // Always look at the target
+        transform.LookAt (target);
+    }
+}
