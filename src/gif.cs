@@ -22,5 +22,6 @@ public class gif : MonoBehaviour {
 			picture = pictureArray[count];
 			delay = 0;
 		}
+		GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), picture);
 	}
 }

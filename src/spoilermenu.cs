@@ -148,8 +148,8 @@ public class spoilermenu : MonoBehaviour
 	{
 		spoilerbyukari.SetActive(true);
 		spoilerbyukari2.SetActive(false);
-		spoilerbasagi.SetActive(true);
-		spoilerbasagi2.SetActive(false);
+		spoilerbasagi.SetActive(false);
+		spoilerbasagi2.SetActive(true);
 		spoiler1.SetActive(false);
 		spoiler2.SetActive(false);
 		spoiler3.SetActive(false);
