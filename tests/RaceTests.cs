@@ -47,7 +47,7 @@ public class RaceTests : Scene
 		SmoothFollow follow = new GameObject("camera").AddComponent<SmoothFollow>();
 		follow.transform.position = new Vector3(1, 2, 3);
 		follow.LateUpdate();
-		Assert.Equal(3, follow.transform.position.z);
+		Assert.Equal(new Vector3(1, 2, 3), follow.transform.position);
 
 		follow.target = new GameObject("car").transform;
 		follow.target.eulerAngles = new Vector3(0, 90, 0);
