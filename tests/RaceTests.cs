@@ -22,11 +22,13 @@ public class RaceTests : Scene
 	public void MapButtonLeavesForTheMenu()
 	{
 		GameObject hud = new GameObject("hud");
+		hud.AddComponent<DUR>();
 		hud.AddComponent<MAPSSS>();
 		Click(hud, 930, 500);
 		Assert.Null(Application.loadedLevelName);
 		Click(hud, 930, 420);
 		Assert.Equal("menssd", Application.loadedLevelName);
+		Assert.Equal(1, Time.timeScale);
 	}
 
 	[Fact]
