@@ -26,22 +26,19 @@ public class bolumtamamla : MonoBehaviour {
 	}
 	
 	public IEnumerator  OnTriggerEnter ( Collider other  ){
-		bool x = true;
-
-
 		if (other.gameObject.tag == "basla" )
 		 {
 			bastan1.SetActive(true);
 		}
-		if (other.gameObject.tag == "bastan1" && bastan1.active == x)
+		if (other.gameObject.tag == "bastan1" && bastan1.active)
 		{
 			sonayak1.SetActive(true);
 		}
-		if (other.gameObject.tag == "sonayak1" && sonayak1.active == x)
+		if (other.gameObject.tag == "sonayak1" && sonayak1.active)
 		{
 			sonayak.SetActive(true);
 		}
-		if (other.gameObject.tag == "sonayak" && sonayak.active == x)
+		if (other.gameObject.tag == "sonayak" && sonayak.active)
 		{
 			bitis.SetActive(true);
 		}

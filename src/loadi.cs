@@ -10,8 +10,7 @@ public class loadi : MonoBehaviour {
 	}
 
 	void  Update (){
-		bool x = true;
-		if(secd1==x)
+		if(secd1)
 			Application.LoadLevel("newcar1");
 	}
 

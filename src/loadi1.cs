@@ -12,8 +12,7 @@ public class loadi1 : MonoBehaviour {
 	}
 
 	void  Update (){
-		bool x = true;
-		if(secd1==x)
+		if(secd1)
 			Application.LoadLevel("newcar2");
 	}
 

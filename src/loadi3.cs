@@ -12,8 +12,7 @@ public class loadi3 : MonoBehaviour {
 	}
 
 	void  Update (){
-		bool x = true;
-		if(secd1==x)
+		if(secd1)
 			Application.LoadLevel("modifi106");
 	}
 
