@@ -46,7 +46,7 @@ public class havalandırmabutac : MonoBehaviour {
 		havabutton.SetActive(true);
 		
 		ekstracolor.SetActive(false);
-		this.etiketsec.SetActive(true);
+		etiketsec.SetActive(true);
 		etiketsecpanel.SetActive(false);
 	}
 	public void havakapa(){
@@ -63,7 +63,7 @@ public class havalandırmabutac : MonoBehaviour {
 		havalandirmapanel.SetActive(false);
 		
 		cameras.GetComponent<Animation>().Play("2");
-		this.etiketsec.SetActive(false);
+		etiketsec.SetActive(false);
 		etiketsecpanel.SetActive(false);
 	}
 	public void havapanelac(){
@@ -72,7 +72,7 @@ public class havalandırmabutac : MonoBehaviour {
 		havabutton2.SetActive(true);
 		cameras.GetComponent<Animation>().Play("4");
 		etiketsec2.SetActive(false);
-		this.etiketsec.SetActive(true);
+		etiketsec.SetActive(true);
 		etiketsecpanel.SetActive(false);
 	}
 	public void havapanelkapa(){
@@ -86,7 +86,7 @@ public class havalandırmabutac : MonoBehaviour {
 	public void etiketpanelac(){
 		havalandirmapanel.SetActive(false);
 		etiketsec2.SetActive(true);
-		this.etiketsec.SetActive(false);
+		etiketsec.SetActive(false);
 		havabutton.SetActive(true);
 		havabutton2.SetActive(false);
 		etiketsecpanel.SetActive(true);
@@ -95,7 +95,7 @@ public class havalandırmabutac : MonoBehaviour {
 	public void etiketpanelkapa(){
 		havalandirmapanel.SetActive(false);
 		etiketsec2.SetActive(false);
-		this.etiketsec.SetActive(true);
+		etiketsec.SetActive(true);
 		etiketsecpanel.SetActive(false);
 		cameras.GetComponent<Animation>().Play("2");
 	}
