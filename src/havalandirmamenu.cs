@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Networking;
 
 /// <summary>
 /// Shows exactly one of five roof vent objects and saves its number, 1 to 5, under "tavanhav".

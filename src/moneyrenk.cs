@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Networking;
 
 /// <summary>
 /// Unlocks colours 9 to 12 for 50 coins each and keeps the unlocked buttons visible.

@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Networking;
 
 /// <summary>
 /// Colour menu for body, rims (cant) and glass (cam). Opening one panel closes the other two, and

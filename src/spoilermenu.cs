@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Networking;
 
 /// <summary>
 /// Drives the spoiler menu: opens and closes the panel, pages through the nine spoiler buttons

@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
-using UnityEngine.Networking;
 
 /// <summary>
 /// Saves the chosen spoiler number, 1 to 9, under "spoilersec". Each call overwrites the previous

@@ -91,9 +91,3 @@ namespace UnityEngine.UI
 		public string text;
 	}
 }
-
-// Nothing here is called; the scripts only name the namespace.
-namespace UnityEngine.Networking
-{
-	class Unused { }
-}
